@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="RowEditingTemplate.Global_asax" %>
