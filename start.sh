@@ -28,8 +28,8 @@ http {
     }
 }
 CONF
-trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$run"' EXIT
 trap exit INT TERM
-MONO_IOMAP=all fastcgi-mono-server4 --applications=/:"$PWD/src" --socket=tcp:127.0.0.1:$FASTCGI_PORT &
+fastcgi-mono-server4 --applications=/:"$PWD/src" --socket=tcp:127.0.0.1:$FASTCGI_PORT &
 nginx -c "$run/nginx.conf" -p "$run" &
 wait -n
