@@ -16,20 +16,18 @@ namespace Infragistics.Web.UI.GridControls
     [ParseChildren(true), PersistChildren(false)]
     public class WebDataGrid : WebControl
     {
-        private readonly GridBehaviors behaviors = new GridBehaviors();
         private readonly List<string> columns = new List<string>();
         private readonly List<string[]> rows = new List<string[]>();
 
         public object DataSource { get; set; }
 
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public GridBehaviors Behaviors { get { return behaviors; } }
+        public GridBehaviors Behaviors { get; } = new GridBehaviors();
 
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            RowEditTemplate template = behaviors.EditingCore.Behaviors.RowEditTemplate;
-            if (template.Template != null) template.Template.InstantiateIn(template.TemplateContainer);
+            RowEditTemplate template = Behaviors.EditingCore.Behaviors.RowEditTemplate;
+            template.Template.InstantiateIn(template.TemplateContainer);
             Controls.Add(template.TemplateContainer);
         }
 
@@ -52,7 +50,7 @@ namespace Infragistics.Web.UI.GridControls
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            RowEditingClientEvents events = behaviors.EditingCore.Behaviors.RowEditTemplate.RowEditingClientEvents;
+            RowEditingClientEvents events = Behaviors.EditingCore.Behaviors.RowEditTemplate.RowEditingClientEvents;
             Page.ClientScript.RegisterClientScriptResource(typeof(WebDataGrid), "WebDataGrid.js");
             Page.ClientScript.RegisterStartupScript(typeof(WebDataGrid), ClientID, string.Format("new WebDataGrid('{0}', '{1}', '{2}', '{3}');",
                 ClientID, events.TemplateOpened, events.TemplateClosing, events.TemplateClosed), true);
@@ -77,39 +75,26 @@ namespace Infragistics.Web.UI.GridControls
 
     public class GridBehaviors
     {
-        private readonly EditingCore editingCore = new EditingCore();
-
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public EditingCore EditingCore { get { return editingCore; } }
+        public EditingCore EditingCore { get; } = new EditingCore();
     }
 
     public class EditingCore
     {
-        private readonly EditingBehaviors behaviors = new EditingBehaviors();
-
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public EditingBehaviors Behaviors { get { return behaviors; } }
+        public EditingBehaviors Behaviors { get; } = new EditingBehaviors();
     }
 
     public class EditingBehaviors
     {
-        private readonly RowEditTemplate rowEditTemplate = new RowEditTemplate();
-
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public RowEditTemplate RowEditTemplate { get { return rowEditTemplate; } }
+        public RowEditTemplate RowEditTemplate { get; } = new RowEditTemplate();
     }
 
     public class RowEditTemplate
     {
-        private readonly RowEditingClientEvents clientEvents = new RowEditingClientEvents();
-        private readonly Control container = new Control();
-
-        [PersistenceMode(PersistenceMode.InnerProperty)]
         public ITemplate Template { get; set; }
 
-        public RowEditingClientEvents RowEditingClientEvents { get { return clientEvents; } }
+        public RowEditingClientEvents RowEditingClientEvents { get; } = new RowEditingClientEvents();
 
-        public Control TemplateContainer { get { return container; } }
+        public Control TemplateContainer { get; } = new Control();
     }
 
     public class RowEditingClientEvents
