@@ -25,9 +25,9 @@ before(async () => {
 after(async () => { await browser?.close(); site.kill(); });
 
 // Opens the page, records the grid's calls of the three handlers and marks the window, so that a postback shows.
-async function open(path = '/') {
+async function open() {
     const page = await browser.newPage();
-    await page.goto(base + path);
+    await page.goto(base + '/');
     await page.evaluate(names => {
         window.calls = [];
         window.unposted = true;
@@ -40,11 +40,11 @@ const sampleRow = ['False', '1', '900', '100', 'My House', 'misc1', 'misc2', '1'
 const withoutDate = row => row.filter((_, i) => i !== 4);
 
 test('J1 the page answers at /, /Default.aspx and /Default, and its bundle serves the page script minified', async () => {
-    for (const path of ['/', '/Default.aspx', '/Default']) {
-        const html = await (await fetch(base + path)).text();
+    let html;
+    for (const path of ['/Default.aspx', '/Default', '/']) {
+        html = await (await fetch(base + path)).text();
         assert.match(html, /id="wdgEscrow"/, path);
     }
-    const html = await (await fetch(base + '/')).text();
     const script = await (await fetch(base + html.match(/src="(\/bundles\/default\?[^"]*)"/)[1])).text();
     assert.match(script, /function addRow\(\)\{/);
     assert.doesNotMatch(script, /The page's own handlers/);
