@@ -21,10 +21,9 @@ namespace RowEditingTemplate
             #region Bind Escrow grid
 
             // Create data table
-            System.Data.DataTable escrowData = null;
+            System.Data.DataTable escrowData;
 
             DataRow dr;
-            dr = null;
 
 
 
